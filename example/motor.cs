@@ -16,10 +16,11 @@ public static class motor {
 		Carregar("inicio");
 		string linha;
 		while ((linha = Console.ReadLine()) != null) {
-			if (Clicar(linha.Trim())) {
+			linha = linha.Trim();
+			if (Clicar(linha)) {
 				Console.WriteLine(Quadro());
 			} else {
-				Console.WriteLine("Nothing in " + Application.loadedLevelName + " is called '" + linha.Trim() + "'.");
+				Console.WriteLine("Nothing in " + Application.loadedLevelName + " is called '" + linha + "'.");
 			}
 		}
 	}

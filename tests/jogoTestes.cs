@@ -23,47 +23,40 @@ public class jogoTestes {
 		}
 	}
 
+	// The scene loaded after one button in a freshly loaded scene.
+	static string Depois (string cena, string botao) {
+		Cena(cena);
+		Clicar(botao);
+		return Application.loadedLevelName;
+	}
+
 	static Color Cor (string sprite) {
 		return motor.objetos.Find(o => o.name == sprite).GetComponent<SpriteRenderer>().color;
 	}
 
 	[Fact]
 	public void IniciarAbreASelecao () {
-		Cena("inicio");
-		Clicar("Iniciar");
-		Assert.Equal("selecao", Application.loadedLevelName);
+		Assert.Equal("selecao", Depois("inicio", "Iniciar"));
 	}
 
 	[Fact]
 	public void CadaBotaoDaSelecaoAbreSeuDesenho () {
 		foreach (string desenho in motor.cenas.Skip(2)) {
-			Cena("selecao");
-			Clicar(char.ToUpper(desenho[0]) + desenho.Substring(1));
-			Assert.Equal(desenho, Application.loadedLevelName);
+			Assert.Equal(desenho, Depois("selecao", char.ToUpper(desenho[0]) + desenho.Substring(1)));
 		}
 	}
 
 	[Fact]
 	public void AvancaEVoltaPelaOrdemDaBuild () {
-		Cena("cachorro");
-		Clicar("Avanca");
-		Assert.Equal("gato", Application.loadedLevelName);
-		Cena("cachorro");
-		Clicar("Volta");
-		Assert.Equal("selecao", Application.loadedLevelName);
-		Cena("polvo");
-		Clicar("Avanca");
-		Assert.Equal("polvo", Application.loadedLevelName);
+		Assert.Equal("gato", Depois("cachorro", "Avanca"));
+		Assert.Equal("selecao", Depois("cachorro", "Volta"));
+		Assert.Equal("polvo", Depois("polvo", "Avanca"));
 	}
 
 	[Fact]
 	public void GatoAvancaEVoltaPorNome () {
-		Cena("gato");
-		Clicar("Avanca");
-		Assert.Equal("passarinho", Application.loadedLevelName);
-		Cena("gato");
-		Clicar("Volta");
-		Assert.Equal("cachorro", Application.loadedLevelName);
+		Assert.Equal("passarinho", Depois("gato", "Avanca"));
+		Assert.Equal("cachorro", Depois("gato", "Volta"));
 	}
 
 	[Fact]
